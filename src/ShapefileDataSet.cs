@@ -1,0 +1,67 @@
+namespace Daldatec.Engine {
+    using System;
+    using System.Collections.Generic;
+    using System.Diagnostics;
+    using System.Runtime.InteropServices;
+    using Marshal=Daldatec.Internal.Engine.EngineMarshal;
+    using Debug=Daldatec.Internal.Engine.EngineDebug;
+    using MarshalRep=Daldatec.Internal.Engine.EngineMarshalRep;
+    
+    [Daldatec.Internal.Engine.Engine]
+    public partial class ShapefileDataSet : MultiFileDataSet, IReadAttributes {
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private IntPtr rep_;
+        
+        
+        
+        /// <summary>
+        /// A zero pointer returns null. Otherwise a new ShapefileDataSet wraps the native shapefile
+        /// set.
+        /// </summary>
+        internal static EngineObject /* ShapefileDataSet */ create(IntPtr ptr) {
+            unsafe {
+                if (ptr == IntPtr.Zero) {
+                    return null;
+                }
+                CamShapefileDataSet* p = ((CamShapefileDataSet*)ptr.ToPointer());
+                var o = new ShapefileDataSet(EngineObject.EngineObjectConstructor.Internal);
+                IntPtr p_ = new IntPtr(p);
+                o.init(p_);
+                return o;
+            }
+        }
+        
+        protected ShapefileDataSet(EngineObject.EngineObjectConstructor nc) : 
+                base(nc) {
+        }
+        
+        /// <summary>
+        /// The base gets the same address before rep_ is assigned, so both levels share one native
+        /// object.
+        /// </summary>
+        protected void init(IntPtr rep) {
+            unsafe {
+                IntPtr base_rep_ = new IntPtr(rep.ToPointer());
+                base.init(base_rep_);
+                rep_ = rep;
+            }
+        }
+        
+        /// <summary>
+        /// init_Class runs once per type before first use.
+        /// </summary>
+        static ShapefileDataSet() {
+            init_Class();
+        }
+        
+        /// <summary>
+        /// Convenience overload that saves with a null Crs. The null is cast to Crs so the call
+        /// resolves to the four-argument overload rather than to this one.
+        /// </summary>
+        public static void Save(string filename, ShapefileSchema schema, 
+                    IEnumerable<Feature> features) {
+            Save(filename, schema, ((Crs)(null)), features);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace Daldatec.Engine {
+    using System;
+    using System.Diagnostics;
+    using System.Runtime.InteropServices;
+    using Marshal=Daldatec.Internal.Engine.EngineMarshal;
+    using Debug=Daldatec.Internal.Engine.EngineDebug;
+    using MarshalRep=Daldatec.Internal.Engine.EngineMarshalRep;
+    
+    [Daldatec.Internal.Engine.Engine]
+    public partial class ShapefileSchema : EngineObject {
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private IntPtr rep_;
+        
+        
+        
+        /// <summary>
+        /// Returns null for a zero pointer. Otherwise it returns a new ShapefileSchema wrapper on
+        /// every call.
+        /// </summary>
+        internal static EngineObject /* ShapefileSchema */ create(IntPtr ptr) {
+            unsafe {
+                if (ptr == IntPtr.Zero) {
+                    return null;
+                }
+                CamShapefileSchema* p = ((CamShapefileSchema*)ptr.ToPointer());
+                var o = new ShapefileSchema(EngineObject.EngineObjectConstructor.Internal);
+                IntPtr p_ = new IntPtr(p);
+                o.init(p_);
+                return o;
+            }
+        }
+        
+        protected ShapefileSchema(EngineObject.EngineObjectConstructor nc) : 
+                base(nc) {
+        }
+        
+        /// <summary>
+        /// EngineObject is initialised with the same pointer first. rep_ then caches it for this
+        /// class.
+        /// </summary>
+        protected void init(IntPtr rep) {
+            unsafe {
+                IntPtr base_rep_ = new IntPtr(rep.ToPointer());
+                base.init(base_rep_);
+                rep_ = rep;
+            }
+        }
+        
+        /// <summary>
+        /// init_Class runs once before first use of ShapefileSchema.
+        /// </summary>
+        static ShapefileSchema() {
+            init_Class();
+        }
+    }
+}
