@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static MapPackageDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into MapPackageDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(MapPackageDataSet), create);
+        }
     }
 }

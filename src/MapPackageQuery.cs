@@ -52,5 +52,12 @@ namespace Daldatec.Engine {
         static MapPackageQuery() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into MapPackageQuery wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(MapPackageQuery), create);
+        }
     }
 }

@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static MifDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into MifDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(MifDataSet), create);
+        }
     }
 }

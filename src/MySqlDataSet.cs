@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static MySqlDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into MySqlDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(MySqlDataSet), create);
+        }
     }
 }

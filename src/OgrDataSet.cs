@@ -54,5 +54,12 @@ namespace Daldatec.Engine {
         static OgrDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into OgrDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(OgrDataSet), create);
+        }
     }
 }

@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static OgrQuery() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into OgrQuery wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(OgrQuery), create);
+        }
     }
 }

@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static OracleDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into OracleDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(OracleDataSet), create);
+        }
     }
 }

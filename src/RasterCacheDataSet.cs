@@ -65,5 +65,12 @@ namespace Daldatec.Engine {
         static RasterCacheDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into RasterCacheDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(RasterCacheDataSet), create);
+        }
     }
 }

@@ -42,5 +42,12 @@ namespace Daldatec.Engine {
         static RasterCacheQuery() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into RasterCacheQuery wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(RasterCacheQuery), create);
+        }
     }
 }

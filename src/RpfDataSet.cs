@@ -63,5 +63,12 @@ namespace Daldatec.Engine {
         static RpfDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into RpfDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(RpfDataSet), create);
+        }
     }
 }

@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static RpfQuery() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into RpfQuery wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(RpfQuery), create);
+        }
     }
 }

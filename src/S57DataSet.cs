@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static S57DataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into S57DataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(S57DataSet), create);
+        }
     }
 }

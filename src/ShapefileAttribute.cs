@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static ShapefileAttribute() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into ShapefileAttribute wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(ShapefileAttribute), create);
+        }
     }
 }

@@ -92,6 +92,107 @@ namespace Daldatec.Engine {
         }
         
         /// <summary>
+        /// The number of attributes in the native list.
+        /// </summary>
+        public int Count {
+            get {
+                checkDisposed();
+                return Module1.AttributeListSize(rep_);
+            }
+        }
+        
+        /// <summary>
+        /// Reads a new wrapper of the native attribute at index, or puts value's native attribute
+        /// in its place.
+        /// </summary>
+        public ShapefileAttribute this[int index] {
+            get {
+                checkIndex(index, Count - 1);
+                return Marshal.ToEngineObject<ShapefileAttribute>(Module1.AttributeListAt(rep_, index));
+            }
+            set {
+                checkIndex(index, Count - 1);
+                Module1.AttributeListSet(rep_, index, checkItem(value, "value"));
+            }
+        }
+        
+        public bool IsReadOnly {
+            get {
+                checkDisposed();
+                return false;
+            }
+        }
+        
+        /// <summary>
+        /// Items are compared by native address, so two wrappers of one native attribute are the
+        /// same item. -1 when the list does not hold it.
+        /// </summary>
+        public int IndexOf(ShapefileAttribute item) {
+            checkDisposed();
+            return Module1.AttributeListFind(rep_, checkItem(item, "item"));
+        }
+        
+        public bool Contains(ShapefileAttribute item) {
+            return IndexOf(item) >= 0;
+        }
+        
+        /// <summary>
+        /// index may be Count, which appends.
+        /// </summary>
+        public void Insert(int index, ShapefileAttribute item) {
+            checkIndex(index, Count);
+            Module1.AttributeListInsert(rep_, index, checkItem(item, "item"));
+        }
+        
+        public void Add(ShapefileAttribute item) {
+            Insert(Count, item);
+        }
+        
+        public void RemoveAt(int index) {
+            checkIndex(index, Count - 1);
+            Module1.AttributeListErase(rep_, index);
+        }
+        
+        /// <summary>
+        /// Returns false, changing nothing, when the list does not hold item.
+        /// </summary>
+        public bool Remove(ShapefileAttribute item) {
+            int index = IndexOf(item);
+            if (index < 0) {
+                return false;
+            }
+            RemoveAt(index);
+            return true;
+        }
+        
+        public void Clear() {
+            checkDisposed();
+            Module1.AttributeListClear(rep_);
+        }
+        
+        private void checkDisposed() {
+            if (IsDisposed) {
+                throw new ObjectDisposedException("Cannot access disposed ShapefileAttributeCollection.");
+            }
+        }
+        
+        /// <summary>
+        /// Reading Count checks disposal first; an index outside 0..max throws.
+        /// </summary>
+        private static void checkIndex(int index, int max) {
+            if (index < 0 || index > max) {
+                throw new ArgumentOutOfRangeException("index");
+            }
+        }
+        
+        private static IntPtr checkItem(ShapefileAttribute item, string paramName) {
+            if (item == null) {
+                throw new ArgumentNullException(paramName);
+            }
+            return MarshalRep.GetRep(item);
+        }
+        
+        /// <summary>
         /// The disposal check happens when the enumerator is created, not on each MoveNext.
         /// </summary>
         public System.Collections.Generic.IEnumerator<ShapefileAttribute> GetEnumerator() {
@@ -119,6 +220,13 @@ namespace Daldatec.Engine {
         /// </summary>
         static ShapefileAttributeCollection() {
             init_Class();
+        }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into ShapefileAttributeCollection wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(ShapefileAttributeCollection), create);
         }
         
         /// <summary>

@@ -1,6 +1,7 @@
 namespace Daldatec.Engine {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Diagnostics;
     using System.Runtime.InteropServices;
     using Marshal=Daldatec.Internal.Engine.EngineMarshal;
@@ -56,12 +57,38 @@ namespace Daldatec.Engine {
         }
         
         /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into ShapefileDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(ShapefileDataSet), create);
+        }
+        
+        /// <summary>
         /// Convenience overload that saves with a null Crs. The null is cast to Crs so the call
         /// resolves to the four-argument overload rather than to this one.
         /// </summary>
         public static void Save(string filename, ShapefileSchema schema, 
                     IEnumerable<Feature> features) {
             Save(filename, schema, ((Crs)(null)), features);
+        }
+        
+        /// <summary>
+        /// Checks the arguments, then hands the filename and the native addresses of schema, crs
+        /// (zero for null) and each feature to the engine's save.
+        /// </summary>
+        public static void Save(string filename, ShapefileSchema schema, Crs crs, 
+                    IEnumerable<Feature> features) {
+            if (filename == null) {
+                throw new ArgumentNullException("filename");
+            }
+            if (schema == null) {
+                throw new ArgumentNullException("schema");
+            }
+            if (features == null) {
+                throw new ArgumentNullException("features");
+            }
+            Module1.ShapefileSave(filename, MarshalRep.GetRep(schema), MarshalRep.GetRep(crs), 
+                    features.Select(MarshalRep.GetRep).ToArray());
         }
     }
 }

@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static ShapefileQuery() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into ShapefileQuery wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(ShapefileQuery), create);
+        }
     }
 }

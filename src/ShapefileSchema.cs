@@ -53,5 +53,22 @@ namespace Daldatec.Engine {
         static ShapefileSchema() {
             init_Class();
         }
+        
+        /// <summary>
+        /// A new wrapper of the schema's native attribute list: what it reads and changes is what
+        /// a save writes.
+        /// </summary>
+        public ShapefileAttributeCollection Attributes {
+            get {
+                return Marshal.ToEngineObject<ShapefileAttributeCollection>(Module1.ShapefileSchemaAttributes(rep_));
+            }
+        }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into ShapefileSchema wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(ShapefileSchema), create);
+        }
     }
 }

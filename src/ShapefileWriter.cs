@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static ShapefileWriter() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into ShapefileWriter wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(ShapefileWriter), create);
+        }
     }
 }

@@ -52,5 +52,12 @@ namespace Daldatec.Engine {
         static SqlServerDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into SqlServerDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(SqlServerDataSet), create);
+        }
     }
 }

@@ -53,5 +53,12 @@ namespace Daldatec.Engine {
         static VpfDataSet() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into VpfDataSet wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(VpfDataSet), create);
+        }
     }
 }

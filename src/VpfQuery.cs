@@ -52,5 +52,12 @@ namespace Daldatec.Engine {
         static VpfQuery() {
             init_Class();
         }
+        
+        /// <summary>
+        /// Registers create with EngineMarshal, which makes native objects into VpfQuery wrappers.
+        /// </summary>
+        private static void init_Class() {
+            Marshal.Register(typeof(VpfQuery), create);
+        }
     }
 }

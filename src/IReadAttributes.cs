@@ -1,0 +1,8 @@
+namespace Daldatec.Engine {
+    
+    /// <summary>
+    /// A data set whose features carry attributes.
+    /// </summary>
+    public interface IReadAttributes {
+    }
+}
