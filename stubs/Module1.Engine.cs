@@ -75,13 +75,13 @@ internal partial class Module1
             }
             else if (data is List<IntPtr> attributes)
             {
-                attributes.ForEach(Release);
+                attributes.ForEach(ReleaseObject);
             }
         }
         NativeMemory.Free(ptr);
     }
 
-    private static unsafe void Release(IntPtr ptr)
+    private static unsafe void ReleaseObject(IntPtr ptr)
     {
         ctq((CamRefCnt*)ptr);
     }
@@ -115,7 +115,7 @@ internal partial class Module1
     {
         List<IntPtr> attributes = Data<List<IntPtr>>(list);
         cry((CamRefCnt*)attribute);
-        Release(attributes[index]);
+        ReleaseObject(attributes[index]);
         attributes[index] = attribute;
     }
 
@@ -130,7 +130,7 @@ internal partial class Module1
         List<IntPtr> attributes = Data<List<IntPtr>>(list);
         IntPtr attribute = attributes[index];
         attributes.RemoveAt(index);
-        Release(attribute);
+        ReleaseObject(attribute);
     }
 
     internal static void AttributeListClear(IntPtr list)
@@ -138,7 +138,7 @@ internal partial class Module1
         List<IntPtr> attributes = Data<List<IntPtr>>(list);
         IntPtr[] removed = attributes.ToArray();
         attributes.Clear();
-        Array.ForEach(removed, Release);
+        Array.ForEach(removed, ReleaseObject);
     }
 
     /// <summary>
