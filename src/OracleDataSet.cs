@@ -55,7 +55,7 @@ namespace Daldatec.Engine {
         }
         
         /// <summary>
-        /// Registers create with EngineMarshal, which makes native objects into OracleDataSet wrappers.
+        /// Registers create with EngineMarshal, so native objects become wrappers of this class.
         /// </summary>
         private static void init_Class() {
             Marshal.Register(typeof(OracleDataSet), create);

@@ -177,7 +177,7 @@ namespace Daldatec.Engine {
         }
         
         /// <summary>
-        /// Reading Count checks disposal first; an index outside 0..max throws.
+        /// An index outside 0..max throws. Callers pass Count, whose read checks disposal first.
         /// </summary>
         private static void checkIndex(int index, int max) {
             if (index < 0 || index > max) {
@@ -223,7 +223,7 @@ namespace Daldatec.Engine {
         }
         
         /// <summary>
-        /// Registers create with EngineMarshal, which makes native objects into ShapefileAttributeCollection wrappers.
+        /// Registers create with EngineMarshal, so native objects become wrappers of this class.
         /// </summary>
         private static void init_Class() {
             Marshal.Register(typeof(ShapefileAttributeCollection), create);

@@ -65,7 +65,7 @@ namespace Daldatec.Engine {
         }
         
         /// <summary>
-        /// Registers create with EngineMarshal, which makes native objects into ShapefileSchema wrappers.
+        /// Registers create with EngineMarshal, so native objects become wrappers of this class.
         /// </summary>
         private static void init_Class() {
             Marshal.Register(typeof(ShapefileSchema), create);
