@@ -25,7 +25,7 @@ public class ShapefileTests : IDisposable
         return EngineMarshal.ToEngineObject<ShapefileSchema>(Module1.CreateSchema(name_, pop_, code_));
     }
 
-    private ShapefileAttribute Attribute(IntPtr ptr)
+    private static ShapefileAttribute Attribute(IntPtr ptr)
     {
         return EngineMarshal.ToEngineObject<ShapefileAttribute>(ptr);
     }
