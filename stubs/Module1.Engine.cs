@@ -136,9 +136,8 @@ internal partial class Module1
     internal static void AttributeListClear(IntPtr list)
     {
         List<IntPtr> attributes = Data<List<IntPtr>>(list);
-        IntPtr[] removed = attributes.ToArray();
+        attributes.ForEach(ReleaseObject);
         attributes.Clear();
-        Array.ForEach(removed, ReleaseObject);
     }
 
     /// <summary>
