@@ -71,7 +71,7 @@ internal partial class Module1
         {
             if (data is IntPtr list)
             {
-                ctq((CamRefCnt*)list);
+                ReleaseObject(list);
             }
             else if (data is List<IntPtr> attributes)
             {
