@@ -56,10 +56,13 @@ namespace Daldatec.Engine {
         
         /// <summary>
         /// A new wrapper of the schema's native attribute list: what it reads and changes is what
-        /// a save writes.
+        /// a save writes. A disposed schema throws.
         /// </summary>
         public ShapefileAttributeCollection Attributes {
             get {
+                if (IsDisposed) {
+                    throw new ObjectDisposedException("Cannot access disposed ShapefileSchema.");
+                }
                 return Marshal.ToEngineObject<ShapefileAttributeCollection>(Module1.ShapefileSchemaAttributes(rep_));
             }
         }

@@ -96,8 +96,11 @@ public class ShapefileTests : IDisposable
     }
 
     [Fact]
-    public void EnumeratingADisposedCollectionFailsWhenTheEnumeratorIsAskedFor()
+    public void ADisposedSchemaOrCollectionThrows()
     {
+        ShapefileSchema schema = Schema();
+        schema.Dispose();
+        Assert.Throws<ObjectDisposedException>(() => schema.Attributes);
         ShapefileAttributeCollection attributes = Schema().Attributes;
         attributes.Dispose();
         Assert.Throws<ObjectDisposedException>(() => attributes.GetEnumerator());
