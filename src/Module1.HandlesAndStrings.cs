@@ -9,17 +9,17 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void FillN(es** _First, uint _Count, es** _Val, std.random_access_iterator_tag __unnamed003, std._Range_checked_iterator_tag __unnamed004)
     {
-        es** _Dest;
-        uint num = _Count;
-        _Dest = _First;
+        es** dest;
+        uint remaining = _Count;
+        dest = _First;
         if (0u < _Count)
         {
             do
             {
-                *(int*)_Dest = *(int*)_Val;
-                num--;
-                _Dest = (es**)((nint)_Dest + 4);
-            } while (num > 0u);
+                *(int*)dest = *(int*)_Val;
+                remaining--;
+                dest = (es**)((nint)dest + 4);
+            } while (remaining > 0u);
         }
     }
 
@@ -76,12 +76,12 @@ internal partial class Module1
     {
         // Both slots are copied from rhs, and then one reference is added on the copied counter. A
         // zero counter copies without touching any count.
-        int num = *(int*)rhs;
-        *(int*)_This = num;
+        int refCounted = *(int*)rhs;
+        *(int*)_This = refCounted;
         *(int*)((nint)_This + 4) = *(int*)((nint)rhs + 4);
-        if (num != 0)
+        if (refCounted != 0)
         {
-            cry((CamRefCnt*)num);
+            cry((CamRefCnt*)refCounted);
         }
         return _This;
     }
@@ -99,12 +99,12 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe kg* AssignRef(kg* _This, kg* rhs)
     {
-        int num = *(int*)rhs;
-        *(int*)_This = num;
+        int refCounted = *(int*)rhs;
+        *(int*)_This = refCounted;
         *(int*)((nint)_This + 4) = *(int*)((nint)rhs + 4);
-        if (num != 0)
+        if (refCounted != 0)
         {
-            cry((CamRefCnt*)num);
+            cry((CamRefCnt*)refCounted);
         }
         return _This;
     }
@@ -163,11 +163,11 @@ internal partial class Module1
     {
         // The start pointer decides everything here. When it is null, the vector never had storage
         // and only the reset below runs.
-        uint num = (uint)(*(int*)((nint)_This + 4));
-        if (num != 0u)
+        uint first = (uint)(*(int*)((nint)_This + 4));
+        if (first != 0u)
         {
             CamString* last = (CamString*)(*(int*)((nint)_This + 8));
-            CamString* current = (CamString*)num;
+            CamString* current = (CamString*)first;
             if ((nint)current != (nint)last)
             {
                 do
@@ -203,12 +203,12 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe kj* AssignRef(kj* _This, kj* rhs)
     {
-        int num = *(int*)rhs;
-        *(int*)_This = num;
+        int refCounted = *(int*)rhs;
+        *(int*)_This = refCounted;
         *(int*)((nint)_This + 4) = *(int*)((nint)rhs + 4);
-        if (num != 0)
+        if (refCounted != 0)
         {
-            cry((CamRefCnt*)num);
+            cry((CamRefCnt*)refCounted);
         }
         return _This;
     }
@@ -507,12 +507,12 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe lo* AssignRef(lo* _This, lo* rhs)
     {
-        int num = *(int*)rhs;
-        *(int*)_This = num;
+        int refCounted = *(int*)rhs;
+        *(int*)_This = refCounted;
         *(int*)((nint)_This + 4) = *(int*)((nint)rhs + 4);
-        if (num != 0)
+        if (refCounted != 0)
         {
-            cry((CamRefCnt*)num);
+            cry((CamRefCnt*)refCounted);
         }
         return _This;
     }
@@ -520,12 +520,12 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe lv* AssignRef(lv* _This, lv* rhs)
     {
-        int num = *(int*)rhs;
-        *(int*)_This = num;
+        int refCounted = *(int*)rhs;
+        *(int*)_This = refCounted;
         *(int*)((nint)_This + 4) = *(int*)((nint)rhs + 4);
-        if (num != 0)
+        if (refCounted != 0)
         {
-            cry((CamRefCnt*)num);
+            cry((CamRefCnt*)refCounted);
         }
         return _This;
     }
@@ -533,10 +533,10 @@ internal partial class Module1
     internal static unsafe void ReleaseString(lx* _This)
     {
         // Only the second field is released, and a zero value is skipped.
-        uint num = (uint)(*(int*)((nint)_This + 4));
-        if (num != 0u)
+        uint buffer = (uint)(*(int*)((nint)_This + 4));
+        if (buffer != 0u)
         {
-            ctr(num);
+            ctr(buffer);
         }
     }
 
@@ -569,12 +569,12 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe ma* AssignRef(ma* _This, ma* rhs)
     {
-        int num = *(int*)rhs;
-        *(int*)_This = num;
+        int refCounted = *(int*)rhs;
+        *(int*)_This = refCounted;
         *(int*)((nint)_This + 4) = *(int*)((nint)rhs + 4);
-        if (num != 0)
+        if (refCounted != 0)
         {
-            cry((CamRefCnt*)num);
+            cry((CamRefCnt*)refCounted);
         }
         return _This;
     }
@@ -631,12 +631,12 @@ internal partial class Module1
     [System.Runtime.CompilerServices.SpecialName]
     internal static unsafe mf* AssignRef(mf* _This, mf* rhs)
     {
-        int num = *(int*)rhs;
-        *(int*)_This = num;
+        int refCounted = *(int*)rhs;
+        *(int*)_This = refCounted;
         *(int*)((nint)_This + 4) = *(int*)((nint)rhs + 4);
-        if (num != 0)
+        if (refCounted != 0)
         {
-            cry((CamRefCnt*)num);
+            cry((CamRefCnt*)refCounted);
         }
         return _This;
     }
@@ -711,9 +711,9 @@ internal partial class Module1
 
     internal static unsafe uint VectorCapacity(std.mk* _This)
     {
-        uint num = (uint)(*(int*)((nint)_This + 4));
+        uint first = (uint)(*(int*)((nint)_This + 4));
         int result;
-        if (num == 0u)
+        if (first == 0u)
         {
             result = 0;
         }
@@ -722,7 +722,7 @@ internal partial class Module1
             // Capacity counts 4-byte slots from the start (offset 4) to the end of storage (offset
             // 12). A null start yields 0 without reading offset 12. For example, a start of 0x2000
             // and an end of 0x2010 give 4.
-            result = *(int*)((nint)_This + 12) - (int)num >> 2;
+            result = *(int*)((nint)_This + 12) - (int)first >> 2;
         }
         return (uint)result;
     }
@@ -742,15 +742,15 @@ internal partial class Module1
     internal static unsafe mj** VectorFill(std.mk* _This, mj** _Ptr, uint _Count, mj** _Val)
     {
         mj** ptr = _Ptr;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (mj**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
         // The return value is one past the last slot written, that is, _Ptr + _Count * 4. With a
         // count of 0 it is _Ptr itself.
@@ -825,15 +825,15 @@ internal partial class Module1
     internal static unsafe void UninitializedFill(mj** _First, uint _Count, mj** _Val, std.ny* _Al)
     {
         mj** ptr = _First;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (mj**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
     }
 
@@ -972,30 +972,30 @@ internal partial class Module1
         int result;
         if (*(int*)arg1 == 0)
         {
-            ushort num = *(ushort*)((nint)arg2 + 4);
-            ushort num2 = *(ushort*)((nint)arg1 + 4);
+            ushort right = *(ushort*)((nint)arg2 + 4);
+            ushort left = *(ushort*)((nint)arg1 + 4);
             // The values are compared rather than subtracted, so unsigned 16-bit values never
             // produce a wrapped or sign-flipped result.
-            if (num2 < num)
+            if (left < right)
             {
                 result = -1;
             }
             else
             {
-                result = ((num2 > num) ? 1 : 0);
+                result = ((left > right) ? 1 : 0);
             }
         }
         else
         {
-            ushort num3 = *(ushort*)((nint)arg2 + 4 + 2);
-            ushort num4 = *(ushort*)((nint)arg1 + 4 + 2);
-            if (num4 < num3)
+            ushort right = *(ushort*)((nint)arg2 + 4 + 2);
+            ushort left = *(ushort*)((nint)arg1 + 4 + 2);
+            if (left < right)
             {
                 result = -1;
             }
             else
             {
-                result = ((num4 > num3) ? 1 : 0);
+                result = ((left > right) ? 1 : 0);
             }
         }
         return result;
@@ -1010,28 +1010,28 @@ internal partial class Module1
         int result;
         if (*(int*)arg1 == 0)
         {
-            ushort num = *(ushort*)((nint)arg2 + 4 + 4);
-            ushort num2 = *(ushort*)((nint)arg1 + 4 + 4);
-            if (num2 < num)
+            ushort right = *(ushort*)((nint)arg2 + 4 + 4);
+            ushort left = *(ushort*)((nint)arg1 + 4 + 4);
+            if (left < right)
             {
                 result = -1;
             }
             else
             {
-                result = ((num2 > num) ? 1 : 0);
+                result = ((left > right) ? 1 : 0);
             }
         }
         else
         {
-            ushort num3 = *(ushort*)((nint)arg2 + 4 + 6);
-            ushort num4 = *(ushort*)((nint)arg1 + 4 + 6);
-            if (num4 < num3)
+            ushort right = *(ushort*)((nint)arg2 + 4 + 6);
+            ushort left = *(ushort*)((nint)arg1 + 4 + 6);
+            if (left < right)
             {
                 result = -1;
             }
             else
             {
-                result = ((num4 > num3) ? 1 : 0);
+                result = ((left > right) ? 1 : 0);
             }
         }
         return result;
@@ -1042,11 +1042,11 @@ internal partial class Module1
         // Both coordinates are widened to double before subtracting, so a smaller first point
         // gives a negative difference instead of wrapping as unsigned. For example, (3,4) against
         // (0,0) gives differences 3 and 4 and a distance of 5.
-        double num = (double)(uint)(*(ushort*)p1) - (double)(uint)(*(ushort*)p2);
-        double num2 = (double)(uint)(*(ushort*)((nint)p1 + 2)) - (double)(uint)(*(ushort*)((nint)p2 + 2));
+        double dx = *(ushort*)p1 - (double)*(ushort*)p2;
+        double dy = *(ushort*)((nint)p1 + 2) - (double)*(ushort*)((nint)p2 + 2);
         // Squaring makes the order of p1 and p2 irrelevant, so Distance(a,b) equals Distance(b,a).
         // Equal points give 0.
-        return Math.Sqrt(num2 * num2 + num * num);
+        return Math.Sqrt(dy * dy + dx * dx);
     }
 
     internal static unsafe std._Scalar_ptr_iterator_tag PtrCategory(mj*** _Val, mj*** __unnamed001)
@@ -1057,15 +1057,15 @@ internal partial class Module1
     internal static unsafe void UninitializedFill(mj** _First, uint _Count, mj** _Val, std.ny* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
         mj** ptr = _First;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (mj**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
     }
 
@@ -1143,15 +1143,15 @@ internal partial class Module1
     internal static unsafe void UninitializedFill(nh** _First, uint _Count, nh** _Val, std.nu* _Al)
     {
         nh** ptr = _First;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (nh**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
     }
 
@@ -1162,15 +1162,15 @@ internal partial class Module1
     internal static unsafe void FillN(mj** _First, uint _Count, mj** _Val)
     {
         mj** ptr = _First;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (mj**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
     }
 
@@ -1221,15 +1221,15 @@ internal partial class Module1
     internal static unsafe void UninitializedFill(nh** _First, uint _Count, nh** _Val, std.nu* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
     {
         nh** ptr = _First;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (nh**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
     }
 
@@ -1245,15 +1245,15 @@ internal partial class Module1
     internal static unsafe void FillN(mj** _First, uint _Count, mj** _Val, std.random_access_iterator_tag __unnamed003, std._Range_checked_iterator_tag __unnamed004)
     {
         mj** ptr = _First;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (mj**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
     }
 
@@ -1272,15 +1272,15 @@ internal partial class Module1
     internal static unsafe void FillN(nh** _First, uint _Count, nh** _Val)
     {
         nh** ptr = _First;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (nh**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
     }
 
@@ -1317,15 +1317,15 @@ internal partial class Module1
     internal static unsafe void FillN(nh** _First, uint _Count, nh** _Val, std.random_access_iterator_tag __unnamed003, std._Range_checked_iterator_tag __unnamed004)
     {
         nh** ptr = _First;
-        uint num = _Count;
+        uint remaining = _Count;
         if (0u < _Count)
         {
             do
             {
                 *(int*)ptr = *(int*)_Val;
-                num--;
+                remaining--;
                 ptr = (nh**)((nint)ptr + 4);
-            } while (num > 0u);
+            } while (remaining > 0u);
         }
     }
 
