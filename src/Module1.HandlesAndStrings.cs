@@ -56,19 +56,19 @@ internal partial class Module1
         return crx((std.f*)((nint)_This + 12));
     }
 
-    internal static unsafe void DestroyPropertyReadOnly(CamXPropertyReadOnly* _this)
+    internal static unsafe void DestroyPropertyReadOnly(CamXPropertyReadOnly* _This)
     {
-        csb((CamException*)_this);
+        csb((CamException*)_This);
     }
 
-    internal static unsafe void DestroyNotSupported(CamXNotSupported* _this)
+    internal static unsafe void DestroyNotSupported(CamXNotSupported* _This)
     {
-        csb((CamException*)_this);
+        csb((CamException*)_This);
     }
 
-    internal static unsafe void DestroyReadOnly(CamXReadOnly* _this)
+    internal static unsafe void DestroyReadOnly(CamXReadOnly* _This)
     {
-        csb((CamException*)_this);
+        csb((CamException*)_This);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -86,9 +86,9 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe void DestroyPropertyFrozen(CamXPropertyFrozen* _this)
+    internal static unsafe void DestroyPropertyFrozen(CamXPropertyFrozen* _This)
     {
-        csb((CamException*)_this);
+        csb((CamException*)_This);
     }
 
     internal static unsafe CamString* GetString(ke* _This)
@@ -113,16 +113,16 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.kd* VectorBegin(std.ki* _This, std.kd* _This3)
+    internal static unsafe std.kd* VectorBegin(std.ki* _This, std.kd* result)
     {
-        *(int*)_This3 = *(int*)((nint)_This + 4);
-        return _This3;
+        *(int*)result = *(int*)((nint)_This + 4);
+        return result;
     }
 
-    internal static unsafe std.kd* VectorEnd(std.ki* _This, std.kd* _This3)
+    internal static unsafe std.kd* VectorEnd(std.ki* _This, std.kd* result)
     {
-        *(int*)_This3 = *(int*)((nint)_This + 8);
-        return _This3;
+        *(int*)result = *(int*)((nint)_This + 8);
+        return result;
     }
 
     internal static unsafe uint VectorSize(std.ki* _This)
@@ -623,9 +623,9 @@ internal partial class Module1
         return _This;
     }
 
-    internal static unsafe void DestroyNullValue(CamXNullValue* _this)
+    internal static unsafe void DestroyNullValue(CamXNullValue* _This)
     {
-        csb((CamException*)_this);
+        csb((CamException*)_This);
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -727,10 +727,10 @@ internal partial class Module1
         return (uint)result;
     }
 
-    internal static unsafe std.nn* VectorEnd(std.mk* _This, std.nn* _This3)
+    internal static unsafe std.nn* VectorEnd(std.mk* _This, std.nn* result)
     {
-        *(int*)_This3 = *(int*)((nint)_This + 8);
-        return _This3;
+        *(int*)result = *(int*)((nint)_This + 8);
+        return result;
     }
 
     internal static unsafe uint VectorSize(std.mk* _This)
@@ -762,10 +762,10 @@ internal partial class Module1
         delete((void*)_Ptr);
     }
 
-    internal static unsafe std.nn* VectorBegin(std.mk* _This, std.nn* _This3)
+    internal static unsafe std.nn* VectorBegin(std.mk* _This, std.nn* result)
     {
-        *(int*)_This3 = *(int*)((nint)_This + 4);
-        return _This3;
+        *(int*)result = *(int*)((nint)_This + 4);
+        return result;
     }
 
     internal static unsafe std.nn* IteratorConstruct(std.nn* _This, mj** _Ptr)
@@ -891,10 +891,10 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.mm.mo* ListBegin(std.mm* _This, std.mm.mo* _This3)
+    internal static unsafe std.mm.mo* ListBegin(std.mm* _This, std.mm.mo* result)
     {
-        *(int*)_This3 = *(int*)((nint)_This + 4);
-        return _This3;
+        *(int*)result = *(int*)((nint)_This + 4);
+        return result;
     }
 
     internal static unsafe std.mm.mo* IteratorInit(std.mm.mo* _This)
