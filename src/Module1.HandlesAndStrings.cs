@@ -241,7 +241,7 @@ internal partial class Module1
 
     internal static unsafe void Deallocate(std.kl* _This, CamString* _Ptr, uint __unnamed001)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe std.kd* IteratorConstruct(std.kd* _This, CamString* _Ptr)
@@ -311,17 +311,17 @@ internal partial class Module1
         // also freed, so a caller destroying in place passes 0.
         if ((_Flags & 1u) != 0u)
         {
-            delete((void*)_This);
+            delete(_This);
         }
         // The original address is returned even after freeing, so callers must not dereference it
         // when bit 0 was set.
-        return (void*)_This;
+        return _This;
     }
 
     internal static unsafe void AllocatorConstruct(std.kl* _This, CamString* _Ptr, CamString* _Val)
     {
         CamString* target = _Ptr;
-        void* place = (void*)_Ptr;
+        void* place = _Ptr;
         bool constructed = false;
         try
         {
@@ -341,7 +341,7 @@ internal partial class Module1
             // no memory, so nothing is freed.
             if (!constructed)
             {
-                delete((void*)target, place);
+                delete(target, place);
             }
         }
     }
@@ -372,7 +372,7 @@ internal partial class Module1
     internal static unsafe void ConstructString(CamString* _Ptr, CamString* _Val)
     {
         CamString* target = _Ptr;
-        void* place = (void*)_Ptr;
+        void* place = _Ptr;
         bool constructed = false;
         try
         {
@@ -390,7 +390,7 @@ internal partial class Module1
         {
             if (!constructed)
             {
-                delete((void*)target, place);
+                delete(target, place);
             }
         }
     }
@@ -759,7 +759,7 @@ internal partial class Module1
 
     internal static unsafe void Deallocate(std.nu* _This, nh** _Ptr, uint unnamed)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe std.nn* VectorBegin(std.mk* _This, std.nn* result)
@@ -792,7 +792,7 @@ internal partial class Module1
 
     internal static unsafe void Deallocate(std.ny* _This, mj** _Ptr, uint unnamed)
     {
-        delete((void*)_Ptr);
+        delete(_Ptr);
     }
 
     internal static unsafe std.nn* IteratorAdvance(std.nn* _This, int _Off)
@@ -849,7 +849,7 @@ internal partial class Module1
             // memmove_s tolerates overlapping ranges, so this can shift elements within one
             // buffer. The destination size passed equals the byte count, so the caller must
             // already have room for count slots at _Ptr.
-            memmove_s((void*)_Ptr, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(_Ptr, (uint)byteCount, _First, (uint)byteCount);
         }
         return (mj**)end;
     }
@@ -882,7 +882,7 @@ internal partial class Module1
         // An empty range skips the copy and returns _Dest unchanged.
         if (count > 0)
         {
-            memmove_s((void*)start, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(start, (uint)byteCount, _First, (uint)byteCount);
         }
         return start;
     }
@@ -1080,7 +1080,7 @@ internal partial class Module1
         nint end = byteCount + (nint)_Dest;
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(_Dest, (uint)byteCount, _First, (uint)byteCount);
         }
         return (mj**)end;
     }
@@ -1116,7 +1116,7 @@ internal partial class Module1
         mj** start = (mj**)((nint)_Dest - byteCount);
         if (count > 0)
         {
-            memmove_s((void*)start, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(start, (uint)byteCount, _First, (uint)byteCount);
         }
         return start;
     }
@@ -1135,7 +1135,7 @@ internal partial class Module1
         nint end = byteCount + (nint)_Dest;
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(_Dest, (uint)byteCount, _First, (uint)byteCount);
         }
         return (nh**)end;
     }
@@ -1182,7 +1182,7 @@ internal partial class Module1
         nint end = byteCount + (nint)_Dest;
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(_Dest, (uint)byteCount, _First, (uint)byteCount);
         }
         return (mj**)end;
     }
@@ -1196,7 +1196,7 @@ internal partial class Module1
         mj** start = (mj**)((nint)_Dest - byteCount);
         if (count > 0)
         {
-            memmove_s((void*)start, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(start, (uint)byteCount, _First, (uint)byteCount);
         }
         return start;
     }
@@ -1213,7 +1213,7 @@ internal partial class Module1
         nint end = byteCount + (nint)_Dest;
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(_Dest, (uint)byteCount, _First, (uint)byteCount);
         }
         return (nh**)end;
     }
@@ -1264,7 +1264,7 @@ internal partial class Module1
         nint end = byteCount + (nint)_Dest;
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(_Dest, (uint)byteCount, _First, (uint)byteCount);
         }
         return (mj**)end;
     }
@@ -1304,7 +1304,7 @@ internal partial class Module1
         nint end = byteCount + (nint)_Dest;
         if (count > 0u)
         {
-            memmove_s((void*)_Dest, (uint)byteCount, (void*)_First, (uint)byteCount);
+            memmove_s(_Dest, (uint)byteCount, _First, (uint)byteCount);
         }
         return (mj**)end;
     }

@@ -525,7 +525,7 @@ internal partial class Module1
 		int byteCount = count * 4;
 		// This copies backward: _Dest is the end of the target, not its start. Three elements
 		// ending at D are written starting at D - 12, and that start address is returned.
-		dp** start = (dp**)(unchecked((nint)_Dest) - (nint)byteCount);
+		dp** start = (dp**)((nint)_Dest - byteCount);
 		if (count > 0)
 		{
 			memmove_s(start, (uint)byteCount, _First, (uint)byteCount);
@@ -834,7 +834,7 @@ internal partial class Module1
 	{
 		int count = (int)unchecked((nint)_Last - (nint)_First >> 2);
 		int byteCount = count * 4;
-		dp** start = (dp**)(unchecked((nint)_Dest) - (nint)byteCount);
+		dp** start = (dp**)((nint)_Dest - byteCount);
 		if (count > 0)
 		{
 			memmove_s(start, (uint)byteCount, _First, (uint)byteCount);
@@ -1050,7 +1050,7 @@ internal partial class Module1
 	{
 		int count = (int)unchecked((nint)_Last - (nint)_First >> 2);
 		int byteCount = count * 4;
-		dp** start = (dp**)(unchecked((nint)_Dest) - (nint)byteCount);
+		dp** start = (dp**)((nint)_Dest - byteCount);
 		if (count > 0)
 		{
 			memmove_s(start, (uint)byteCount, _First, (uint)byteCount);
