@@ -65,7 +65,7 @@ namespace Daldatec.Engine {
         
         /// <summary>
         /// Convenience overload that saves with a null Crs. The null is cast to Crs so the call
-        /// resolves to the four-argument overload rather than to this one.
+        /// resolves to the four-argument overload that takes a Crs.
         /// </summary>
         public static void Save(string filename, ShapefileSchema schema, 
                     IEnumerable<Feature> features) {
